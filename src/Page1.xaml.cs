@@ -1,4 +1,3 @@
-using ReadWriteNFCTagWP;
 using Microsoft.Phone.Controls;
 using System.ComponentModel;
 using System.Windows;
